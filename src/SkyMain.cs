@@ -190,7 +190,12 @@ namespace EasyAttendance
            
             treeViewMenu.Refresh();
             // Opens every folder, so submenus show without a click.
-            treeViewMenu.ExpandAll();
+            // Only nodes that hold children are expanded: Mono reports an expanded leaf as
+            // IsExpanded, and AfterSelect would then take a top-level record such as 1.2 for an
+            // open folder.
+            foreach (TreeNode folder in treeViewMenu.Nodes)
+                if (folder.Nodes.Count > 0)
+                    folder.ExpandAll();
             
             }
             catch { }
