@@ -17,8 +17,8 @@ namespace EasyAttendance
             PictureBox headerIcon;
 
             {
-                collapsedImage = Properties.Resources.group_collapse;
-                expandedImage = Properties.Resources.group_expand;
+                collapsedImage = collapsedImage ?? Properties.Resources.group_collapse;
+                expandedImage = expandedImage ?? Properties.Resources.group_expand;
 
                 headerPanel = new Panel();
                 headerPanel.BackgroundImage = Properties.Resources.bg_menu_active;

@@ -113,10 +113,10 @@ namespace EasyAttendance
             if (Titlebar.Maximize && WindowState != System.Windows.Forms.FormWindowState.Maximized)
             {
                 // Resizing
-                Point pos = new Point((int)m.LParam & 0xFFFF, (int)m.LParam >> 16);
-                // pos comes from LParam, with x in the low 16 bits and y above them: 0x00C80064
-                // gives (100, 200). The conversion is for hit-tests. Any exception is swallowed so
-                // it never leaves WndProc.
+                Point pos = new Point((short)((long)m.LParam & 0xFFFF), (short)((long)m.LParam >> 16));
+                // pos comes from LParam, with x in the low 16 bits and y in the next 16, both signed:
+                // 0x00C80064 gives (100, 200) and 0x00C8FFFB gives (-5, 200). The conversion is for
+                // hit-tests. Any exception is swallowed so it never leaves WndProc.
                 try { pos = PointToClient(pos); }
                 catch { }
                 // The first matching test wins. On an 860x500 client: (400, 3) is top, (855, 3)

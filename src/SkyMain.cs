@@ -252,6 +252,7 @@ namespace EasyAttendance
                                content.Controls.Add(new UsFormUser());
                                break;
                            case "5.1":
+                           case "5.2":
                                content.Controls.Add(new UsConnectDevice());
                                break;
                            case "6.1":
@@ -299,8 +300,8 @@ namespace EasyAttendance
 
         /// <summary>
         /// Looks for the first Panel named "content_panel" among RightPanel's direct children and
-        /// clears it before returning it. Returns null when absent, in which case no screen is
-        /// shown.
+        /// clears it, disposing the screen it held, before returning it. Returns null when absent,
+        /// in which case no screen is shown.
         /// </summary>
         private Panel FindContentPanel()
         {
@@ -309,7 +310,11 @@ namespace EasyAttendance
                 if (ctrl.Name == "content_panel" && ctrl is Panel)
                 {
                     Panel content = (Panel)ctrl;
+                    Control[] old = new Control[content.Controls.Count];
+                    content.Controls.CopyTo(old, 0);
                     content.Controls.Clear();
+                    foreach (Control screen in old)
+                        screen.Dispose();
                     return content;
                 }
             }

@@ -47,6 +47,7 @@ namespace EasyAttendance
         {
             frmEmployee f = new frmEmployee();
             f.ShowDialog();
+            f.Dispose();
         }
 
         protected override void Dispose(bool disposing)

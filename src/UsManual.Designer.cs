@@ -133,6 +133,7 @@ namespace EasyAttendance
             this.metroToolStrip1.Font = new Font("Segoe UI", 9F);
             this.metroToolStrip1.ForeColor = Color.FromArgb(51, 51, 51);
             this.metroToolStrip1.GripStyle = ToolStripGripStyle.Hidden;
+            this.metroToolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton4, this.toolStripButton2, this.toolStripButton3, this.toolStripButton1 });
             this.metroToolStrip1.Location = new Point(0, 0);
             this.metroToolStrip1.MinimumSize = new Size(0, 29);
             this.metroToolStrip1.Name = "metroToolStrip1";

@@ -14,6 +14,7 @@ namespace EasyAttendance.Class
             // gets an outline from x 0 to 199 and y 0 to 99, all inside the client area.
             System.Drawing.Rectangle r = new Rectangle(0, 0, width - 1, height - 1);
             g.DrawRectangle(p, r);
+            p.Dispose();
         }
         #endregion
     }

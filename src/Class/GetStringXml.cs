@@ -22,7 +22,7 @@ namespace EasyAttendance.Class
         @"<?xml version='1.0' encoding='utf-8' ?><root><record title='รายงานข้อมูลกินเหล้า' id='4.1' /><record title='รายงานข้อมูลกินข้าว' id='4.2' /></root>";
 
         public static string MachineMenu =
-        @"<?xml version='1.0' encoding='utf-8' ?><root><record title='รายการเครื่องบันทึกเวลา' id='5.1' /><record title='ตั้งค่าการเชื่อมต่อเครื่องบันทึกเวลา' id='5.1' /></root>";
+        @"<?xml version='1.0' encoding='utf-8' ?><root><record title='รายการเครื่องบันทึกเวลา' id='5.1' /><record title='ตั้งค่าการเชื่อมต่อเครื่องบันทึกเวลา' id='5.2' /></root>";
 
         public static string ConnectDBMenu =
         @"<?xml version='1.0' encoding='utf-8' ?><root><record title='ตั้งค่าการเชื่อมต่อฐานข้อมูล' id='6.1' /><record title='Backup และส่งออกฐานข้อมูล' id='6.2' /><record title='Restore และนำเข้าฐานข้อมูล' id='6.3' /></root>";

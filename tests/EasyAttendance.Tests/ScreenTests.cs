@@ -112,6 +112,9 @@ namespace EasyAttendance.Tests
                 TreeNode register = node("1.2");
                 register.TreeView.SelectedNode = register;
                 Assert.IsType<UsRegisterForm>(content.Controls.Cast<Control>().Single());
+                TreeNode machineConnection = node("5.2");
+                machineConnection.TreeView.SelectedNode = machineConnection;
+                Assert.IsType<UsConnectDevice>(content.Controls.Cast<Control>().Single());
                 TreeNode report = node("4.1");
                 report.TreeView.SelectedNode = report;
                 Assert.Empty(content.Controls);
