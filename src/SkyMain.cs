@@ -416,7 +416,7 @@ namespace EasyAttendance
             // 
             // splitter1
             // 
-            this.splitter1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(223)))), ((int)(((byte)(234)))));
+            this.splitter1.BackColor = System.Drawing.Color.FromArgb(212, 223, 234);
             this.splitter1.Location = new System.Drawing.Point(232, 0);
             this.splitter1.Name = "splitter1";
             this.splitter1.RightToLeft = System.Windows.Forms.RightToLeft.No;
@@ -437,7 +437,7 @@ namespace EasyAttendance
             // 
             // LeftPanel
             // 
-            this.LeftPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(242)))), ((int)(((byte)(249)))));
+            this.LeftPanel.BackColor = System.Drawing.Color.FromArgb(235, 242, 249);
             this.LeftPanel.Controls.Add(this.left_boder_top);
             this.LeftPanel.Dock = System.Windows.Forms.DockStyle.Left;
             this.LeftPanel.Location = new System.Drawing.Point(0, 0);
