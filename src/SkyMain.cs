@@ -206,14 +206,14 @@ namespace EasyAttendance
         /// Recursively adds each child element under its parent node with the leaf image (2),
         /// whatever its element name; the same title and id rules apply.
         /// </summary>
-        private void populateChildNodes(XmlNode oldXmlnode, TreeNode oldTreenode)
+        private void populateChildNodes(XmlNode parentXmlNode, TreeNode parentTreeNode)
         {
             TreeNode subChild = new TreeNode();
-            XmlNodeList childNodes = oldXmlnode.ChildNodes;
+            XmlNodeList childNodes = parentXmlNode.ChildNodes;
             foreach (XmlNode childNode in childNodes)
             {
                 String title = childNode.Attributes["title"].Value;
-                subChild = oldTreenode.Nodes.Add(title, title,2,2);
+                subChild = parentTreeNode.Nodes.Add(title, title,2,2);
                 subChild.Name = childNode.Attributes["id"].Value;
                 populateChildNodes(childNode, subChild);
             }
