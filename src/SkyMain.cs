@@ -208,7 +208,7 @@ namespace EasyAttendance
         /// </summary>
         private void populateChildNodes(XmlNode parentXmlNode, TreeNode parentTreeNode)
         {
-            TreeNode subChild = new TreeNode();
+            TreeNode subChild;
             XmlNodeList childNodes = parentXmlNode.ChildNodes;
             foreach (XmlNode childNode in childNodes)
             {
