@@ -134,11 +134,11 @@ namespace EasyAttendance
             treeViewMenu.ImageList = imageList1;
             
             // The tree is placed inside a filled Label which becomes the expander content.
-            Label label0 = new Label();
-            label0.Dock = DockStyle.Fill;
-            label0.Controls.Add(treeViewMenu);
+            Label contentLabel = new Label();
+            contentLabel.Dock = DockStyle.Fill;
+            contentLabel.Controls.Add(treeViewMenu);
             
-            expander.Content = label0;
+            expander.Content = contentLabel;
             treeViewMenu.Dock = DockStyle.Fill;
             treeViewMenu.ItemHeight = 22;
             treeViewMenu.BorderStyle = BorderStyle.None;
